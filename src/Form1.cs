@@ -228,6 +228,9 @@ namespace tBLE_720
                 // below uses them.
                 if (!serialPort1.IsOpen)
                     serialPort1.Open();
+                // Mono never raises DataReceived: there a thread calls the handler while bytes wait.
+                if (Type.GetType("Mono.Runtime") != null)
+                    new Thread(poll_serial_port) { IsBackground = true }.Start();
                 open_com.Enabled = false;
                 combo_baud.Enabled = false;
                 combo_port.Enabled = false;
@@ -260,8 +263,8 @@ namespace tBLE_720
         }
 
         /// <summary>
-        /// Drives get_module_init_data until state 7. Missing config data is retried until 3
-        /// failures. A missing +++ answer or a closed port ends the refresh at once.
+        /// Drives get_module_init_data until state 7. Missing or rejected config data is retried
+        /// until 3 failures. A missing +++ answer or a closed port ends the refresh at once.
         /// </summary>
         private void Refresh_button_Click(object sender, EventArgs e)
         {
@@ -377,8 +380,11 @@ namespace tBLE_720
                         }
                         break;
                     case 4://解析数据
+                        // A rejected record sets the state back to 2: it counts as a failed
+                        // AT+DEBUG.
                         check_config();
-                        initial_status = 5;
+                        if (initial_status == 2)
+                            return 0xFE;
                         break;
                     case 5://切换模式
                         Thread.Sleep(10);
@@ -453,6 +459,21 @@ namespace tBLE_720
                         break;
                 }
             }
+        }
+
+        //Mono only: stands in for DataReceived until the port is closed
+        private void poll_serial_port()
+        {
+            try
+            {
+                while (serialPort1.IsOpen)
+                {
+                    if (serialPort1.BytesToRead != 0)
+                        serialPort1_DataReceived(serialPort1, null);
+                    Thread.Sleep(5);
+                }
+            }
+            catch (Exception) { }   //port closed while reading
         }
 
         //检测串口数据
