@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 mkdir -p bin
 gcc -shared -fPIC -O2 -o bin/modemlines.so stubs/modemlines.c -ldl
-dotnet build tests/Tests.csproj -nologo -v q
+dotnet build tests/Tests.csproj -nologo -v q -clp:ErrorsOnly
 # Mono's SerialPort needs modem lines that the stand-in's pseudo-terminal lacks.
 export LD_PRELOAD=$PWD/bin/modemlines.so
 case "${1:-}" in

@@ -45,7 +45,7 @@ namespace tBLE_720
             // 
             // button_reset
             // 
-            this.button_reset.Location = new System.Drawing.Point(110, 60);
+            this.button_reset.Location = new System.Drawing.Point(140, 60);
             this.button_reset.Name = "button_reset";
             this.button_reset.Size = new System.Drawing.Size(100, 36);
             this.button_reset.TabIndex = 1;
@@ -57,7 +57,7 @@ namespace tBLE_720
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(320, 130);
+            this.ClientSize = new System.Drawing.Size(380, 130);
             this.Controls.Add(this.button_reset);
             this.Controls.Add(this.label_info);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

@@ -15,12 +15,18 @@ namespace Tests
     //modal windows are answered from a timer on the same thread
     static class UI
     {
+        //the texts of the message boxes shown, and the windows answered, on the test's thread
+        [ThreadStatic] static List<string> messages;
+        [ThreadStatic] static HashSet<Form> seen;
+
         //runs the test body on a UI thread of its own, with the main form as Main creates it
         public static void Run(Action<Form1> body)
         {
             Exception failure = null;
             Thread thread = new Thread(() =>
             {
+                messages = new List<string>();
+                seen = new HashSet<Form>();
                 try
                 {
                     using (Form1 main = new Form1())
@@ -61,8 +67,7 @@ namespace Tests
         //each dialog that opens is handed to on_dialog
         public static List<string> Click(object form, string name, Action<Form> on_dialog = null)
         {
-            List<string> messages = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
+            int first = messages.Count;
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -90,7 +95,7 @@ namespace Tests
                 else
                     typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
             }
-            return messages;
+            return messages.Skip(first).ToList();
         }
 
         //opens the port at path from the main window, as a user picks it
