@@ -37,10 +37,10 @@ namespace ModuleStub
 
         public static void Main(string[] args)
         {
-            using (Module module = new Module(args.Length > 0 ? args[0] : "/dev/ttyUSB0",
-                                              args.Length > 1 ? args[1] : "0C61CF2A3B4D"))
+            string port = args.Length > 0 ? args[0] : "/dev/ttyUSB0";
+            using (Module module = new Module(port, args.Length > 1 ? args[1] : "0C61CF2A3B4D"))
             {
-                Console.WriteLine("Module stand-in on " + (args.Length > 0 ? args[0] : "/dev/ttyUSB0"));
+                Console.WriteLine("Module stand-in on " + port);
                 module.socat.WaitForExit();
             }
         }
