@@ -55,10 +55,7 @@ namespace tBLE_720
         private void button_set_Click(object sender, EventArgs e)
         {
             List<string> commands = chosen_commands();
-            if (commands.Count == 0)
-                MessageBox.Show("Please choose a parameter to set!", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            else
-                ModulePort.Report(ModulePort.Run(serialPort1, main, commands), "Set parameter done!");
+            ModulePort.Report(commands.Count == 0 ? "Please choose a parameter to set!" : ModulePort.Run(serialPort1, main, commands), "Set parameter done!");
         }
 
         private void Form2_FormClosed(object sender, FormClosedEventArgs e)
