@@ -196,6 +196,8 @@ namespace tBLE_720
                 baudrate = int.Parse(combo_baud.Text);
                 serialPort1.PortName = ComPortNum;
                 serialPort1.BaudRate = baudrate;
+                // The designer already adds the handler: it is removed first so that it runs once.
+                serialPort1.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived);
                 serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived);
                 // Delays are chosen by baud rate: slower links wait longer for the module and the
                 // reply. Any other rate keeps the previous values.
@@ -494,12 +496,13 @@ namespace tBLE_720
             if (byteNum == 55)//数据位数
             {
                 // Commas are counted, not stored, so chars holds only the data bytes in order. A
-                // comma byte inside a data field would shift every later index.
+                // comma byte inside a data field would shift every later index. Data bytes past
+                // the 38th are dropped: such a reply has too few commas and is rejected below.
                 for (int i = 0; i < byteNum; i++)
                 {
                     if (serial_buffer[i] == ',')
                         d_count++;
-                    else
+                    else if (chars_count < chars.Length)
                         chars[chars_count++] = serial_buffer[i];
                 }
                 // Only 17 separators mean the fields line up with the fixed indexes used below.

@@ -1,5 +1,8 @@
+using System;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -98,6 +101,28 @@ namespace Tests
                     Assert.Equal("Connect to module fail", UI.Text(main, "label_error_message"));
                     UI.Click(main, "close_com");
                     silent.Kill();
+                }
+
+                // A 55-byte record without one comma is rejected each time, as a wrong one is.
+                using (System.Diagnostics.Process pair = System.Diagnostics.Process.Start("socat", "pty,raw,echo=0,link=" + path + " pty,raw,echo=0,link=" + path + "-module"))
+                {
+                    UI.WaitFor(() => File.Exists(path + "-module"));
+                    new Thread(() =>
+                    {
+                        try
+                        {
+                            using (SerialPort module = new SerialPort(path + "-module", 115200) { NewLine = "\r", ReadTimeout = 5000 })
+                            {
+                                module.Open();
+                                while (true)
+                                    module.Write(module.ReadLine() == "+++" ? "Enter to AT mode\r\n" : new string('0', 55));
+                            }
+                        }
+                        catch (Exception) { }   //the pair is gone
+                    }) { IsBackground = true }.Start();
+                    Assert.Equal(new[] { "refresh fail! #02" }, UI.Open(main, path));
+                    UI.Click(main, "close_com");
+                    pair.Kill();
                 }
 
                 // Group ID 44 is a ',' byte, so the record is rejected each time.
