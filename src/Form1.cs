@@ -238,7 +238,7 @@ namespace tBLE_720
                 combo_port.Enabled = false;
                 ComOpen = true;
                 serialPort1.DiscardInBuffer();  //discard all receive data
-                Array.Clear(serial_buffer, 0, 1024);
+                Array.Clear(serial_buffer, 0, serial_buffer.Length);
                 // Reads the module config right after a successful open.
                 Refresh_button.PerformClick();
             }
@@ -282,7 +282,7 @@ namespace tBLE_720
                 fail_times = 0;
                 // Stale bytes are dropped so the first reply seen belongs to +++.
                 serialPort1.DiscardInBuffer();  //discard all receive data
-                Array.Clear(serial_buffer, 0, 1024);    //clear serial buffer
+                Array.Clear(serial_buffer, 0, serial_buffer.Length);    //clear serial buffer
                 // The sequence always starts again at state 0, so every refresh begins with +++.
                 initial_status = 0;//进度
                 while (cmd_status != 7)
@@ -424,7 +424,7 @@ namespace tBLE_720
                 Thread.Sleep(receive_delay);
                 // At most 256 bytes are read per pass. Each pass overwrites the start of
                 // serial_buffer, so check_config sees only the last chunk and its byteNum.
-                byteNum = serialPort1.Read(Buffer, 0, 256);
+                byteNum = serialPort1.Read(Buffer, 0, Buffer.Length);
                 Array.Copy(Buffer, serial_buffer, byteNum);
                 switch (initial_status)
                 {
@@ -524,7 +524,7 @@ namespace tBLE_720
                         module_type = 2;
                     }
                     // Bytes 4 to 15 are the 12 address characters and are shown as they are.
-                    Array.Copy(chars, 4, device_address, 0, 12);
+                    Array.Copy(chars, 4, device_address, 0, device_address.Length);
                     LAddress.Text = new String(device_address);
                     if (chars[16] == 1)//广播的角色
                         LBCrole.Text = "Broadcaster/Advertiser";
@@ -533,7 +533,7 @@ namespace tBLE_720
                     // The interval is little-endian, low byte first, in 0.625 ms units. For
                     // example, bytes 0xA0, 0x00 give 160 * 0.625 = 100ms.
                     v_Sconnect_interval = chars[18] << 8 | chars[17];
-                    v_Interval = (float)0.625 * v_Sconnect_interval;
+                    v_Interval = 0.625f * v_Sconnect_interval;
                     LBCinterval.Text = v_Interval.ToString() + "ms";
                     // Values other than 1, 2, 3 or 7 leave the previous channel text on screen.
                     // The same holds for the other switches and if-chains below.
@@ -564,7 +564,7 @@ namespace tBLE_720
                     slave_num = chars[23] << 8 | chars[22];
                     LCslavenum.Text = slave_num.ToString();
                     // The six key bytes are shown as raw characters.
-                    Array.Copy(chars, 24, chars2, 0, 6);//乱码问题
+                    Array.Copy(chars, 24, chars2, 0, chars2.Length);//乱码问题
                     LCkey.Text = new String(chars2);
                     if (chars[30] == 1)
                         LCkeyenable.Text = "Enable";
