@@ -6,12 +6,9 @@ namespace tBLE_720
     //about: the program's name and the utility version
     public partial class About : Form
     {
-        Form1 main;     //main form
-
         public About(Form1 main)
         {
             InitializeComponent();
-            this.main = main;
             label_name.Text = main.Text;
             label_version.Text = "Version " + main.utility_version;
         }
