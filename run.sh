@@ -15,7 +15,7 @@ case "${1:-}" in
         rm -f bin/display
         Xvfb -displayfd 3 -screen 0 1024x768x24 -nolisten tcp 3>bin/display 2>/dev/null &
         trap "kill $!" EXIT
-        for i in $(seq 100); do [ -s bin/display ] && break; sleep 0.1; done
+        for i in $(seq 600); do [ -s bin/display ] && break; sleep 0.1; done
         DISPLAY=:$(cat bin/display) mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
             tests/bin/Debug/net48/Tests.dll -parallel none
         ;;
